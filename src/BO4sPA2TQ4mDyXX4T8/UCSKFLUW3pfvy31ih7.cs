@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using System.Management;
+using DevExpress.XtraGrid.Views.BandedGrid;
+
+namespace BO4sPA2TQ4mDyXX4T8
+{
+	partial class UCSKFLUW3pfvy31ih7 : XtraForm
+	{
+    }
+}

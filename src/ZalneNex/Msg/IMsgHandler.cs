@@ -1,0 +1,7 @@
+namespace ZalneNex.Msg
+{
+    public interface IMsgHandler
+    {
+        void Show();
+    }
+}
