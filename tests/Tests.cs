@@ -1,5 +1,5 @@
 using System;
-using BO4sPA2TQ4mDyXX4T8;
+using xyPwd;
 using xyPwd.Data;
 using Xunit;
 

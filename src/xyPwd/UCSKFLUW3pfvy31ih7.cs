@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Management;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
-namespace BO4sPA2TQ4mDyXX4T8
+namespace xyPwd
 {
 	partial class UCSKFLUW3pfvy31ih7 : XtraForm
 	{

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-namespace BO4sPA2TQ4mDyXX4T8
+namespace xyPwd
 {
 	static class Program
 	{
