@@ -25,7 +25,7 @@ public class Tests
 	[Fact]
 	public void WindowOpens()
 	{
-		using (var form = new UCSKFLUW3pfvy31ih7())
+		using (var form = new MainForm())
 		{
 			form.Show();
 			Assert.True(form.Visible);

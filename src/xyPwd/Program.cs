@@ -8,7 +8,7 @@ namespace xyPwd
 		[STAThread]
 		static void Main()
 		{
-			Application.Run(new UCSKFLUW3pfvy31ih7());
+			Application.Run(new MainForm());
 		}
 	}
 }

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace xyPwd
 {
-	partial class UCSKFLUW3pfvy31ih7 : XtraForm
+	partial class MainForm : XtraForm
 	{
     }
 }
